@@ -13,9 +13,9 @@ namespace SerialPort
     {
         private string picPath = Application.StartupPath + @"\Pictures\AW60_1.jpg";//初始化为默认图片路径
 
-        private string picPath1 = Application.StartupPath + @"\Pictures\AW60_1.jpg";
-        private string picPath2 = Application.StartupPath + @"\Pictures\AW60_2.jpg";
-        private string picPath3 = Application.StartupPath + @"\Pictures\AW60_3.jpg";
+        private string picPath1 = System.IO.Path.Combine(Application.StartupPath, "Pictures", "AW60_1.jpg");
+        private string picPath2 = System.IO.Path.Combine(Application.StartupPath, "Pictures", "AW60_2.jpg");
+        private string picPath3 = System.IO.Path.Combine(Application.StartupPath, "Pictures", "AW60_3.jpg");
 
         /// <summary>
         /// Which default picture is shown: 0, 1 or 2 for picPath1, picPath2 or picPath3. It stays 0
