@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using SerialPort;
 using static Tests.ProgramFolder;
@@ -32,10 +31,10 @@ namespace Tests
         }
 
         /// <summary>Opens a window from the main window's menu, on the cable's end.</summary>
-        public T Open<T>(string menuItem) where T : Form
+        public Form Open(string menuItem)
         {
             mcu.MainMenuStrip.Items[menuItem].PerformClick();
-            var window = Application.OpenForms.OfType<T>().Last(f => f.GetType() == typeof(T));
+            var window = Application.OpenForms[Application.OpenForms.Count - 1];
             Find(window, "cmbPort").Text = pcEnd;
             Click(window, "btnOpen");
             return window;
