@@ -96,8 +96,6 @@ namespace SerialPort
             // 
             // SCItest
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(384, 260);
             this.Controls.Add(this.txtReceive);
             this.Controls.Add(this.lblReceive);
