@@ -8,9 +8,6 @@ using System.Xml;
 using SerialPort;
 using Xunit;
 
-// 所有测试共用一个界面线程和程序文件夹，依次运行
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests
 {
     /// <summary>
@@ -126,6 +123,7 @@ namespace Tests
         }
     }
 
+    // 所有测试共用程序文件夹，同一集合中依次运行
     [CollectionDefinition("程序")]
     public class ProgramCollection : ICollectionFixture<ProgramFolder>
     {
