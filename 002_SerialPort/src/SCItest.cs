@@ -8,8 +8,6 @@ namespace SerialPort
 {
     public partial class SCItest : Form
     {
-        private Thread readThread;//接收线程
-
         #region 串口测试窗口类定义
         public SCItest()
         {
@@ -47,7 +45,7 @@ namespace SerialPort
             }
             btnOpen.Text = "关闭串口";
             //Mono不产生DataReceived事件，由接收线程逐行读取
-            readThread = new Thread(ReadLines);
+            Thread readThread = new Thread(ReadLines);
             readThread.IsBackground = true;
             readThread.Start();
         }
