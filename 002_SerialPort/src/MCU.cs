@@ -204,6 +204,7 @@ namespace SerialPort
         #region 改变默认的背景图片文件
         private void btnpicchange1_Click(object sender, EventArgs e)
         {
+            Image oldImage = this.BackgroundImage;//换下的图片需释放
             if (flag == 0)
             {
                 this.BackgroundImage = Image.FromFile(picPath2);
@@ -223,6 +224,7 @@ namespace SerialPort
                 MCU.SetValue("picPath", picPath1);//增加或修改app.config中的配置信息。
                 flag = 0;
             }
+            if (oldImage != null) oldImage.Dispose();
         } 
         #endregion
 
@@ -244,7 +246,9 @@ namespace SerialPort
                 // This local shadows the field. Neither picPath nor flag changes, so the cycle
                 // button continues from the last default picture.
                 string picPath = openFileDialog1.FileName;      //读取打开文件对话框的文件名
+                Image oldImage = this.BackgroundImage;//换下的图片需释放
                 this.BackgroundImage = Image.FromFile(picPath);
+                if (oldImage != null) oldImage.Dispose();
                 MCU.SetValue("picPath", picPath);//增加或修改app.config中的配置信息。
             }
         } 
