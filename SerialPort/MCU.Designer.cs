@@ -41,13 +41,13 @@ namespace SerialPort
             this.关于本程序ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.MCUStatus = new System.Windows.Forms.ToolStripStatusLabel();
-            this.btnpicchang1 = new System.Windows.Forms.Button();
+            this.btnpicchange1 = new System.Windows.Forms.Button();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnpicchange2 = new System.Windows.Forms.Button();
             this.menuStrip1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -195,17 +195,17 @@ namespace SerialPort
             this.MCUStatus.Name = "MCUStatus";
             this.MCUStatus.Size = new System.Drawing.Size(0, 17);
             // 
-            // btnpicchang1
+            // btnpicchange1
             // 
-            this.btnpicchang1.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-            this.btnpicchang1.BackColor = System.Drawing.Color.Transparent;
-            this.btnpicchang1.Location = new System.Drawing.Point(0, 636);
-            this.btnpicchang1.Name = "btnpicchang1";
-            this.btnpicchang1.Size = new System.Drawing.Size(93, 29);
-            this.btnpicchang1.TabIndex = 6;
-            this.btnpicchang1.Text = "默认背景更换";
-            this.btnpicchang1.UseVisualStyleBackColor = false;
-            this.btnpicchang1.Click += new System.EventHandler(this.btnpicchange1_Click);
+            this.btnpicchange1.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.btnpicchange1.BackColor = System.Drawing.Color.Transparent;
+            this.btnpicchange1.Location = new System.Drawing.Point(0, 636);
+            this.btnpicchange1.Name = "btnpicchange1";
+            this.btnpicchange1.Size = new System.Drawing.Size(93, 29);
+            this.btnpicchange1.TabIndex = 6;
+            this.btnpicchange1.Text = "默认背景更换";
+            this.btnpicchange1.UseVisualStyleBackColor = false;
+            this.btnpicchange1.Click += new System.EventHandler(this.btnpicchange1_Click);
             // 
             // openFileDialog1
             // 
@@ -249,16 +249,16 @@ namespace SerialPort
             this.label3.Text = "——AW60功能演示程序";
             this.label3.Paint += new System.Windows.Forms.PaintEventHandler(this.label3_Paint);
             // 
-            // button2
+            // btnpicchange2
             // 
-            this.button2.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-            this.button2.Location = new System.Drawing.Point(99, 636);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(95, 29);
-            this.button2.TabIndex = 10;
-            this.button2.Text = "选择其他背景";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.btnpicchange2_Click);
+            this.btnpicchange2.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.btnpicchange2.Location = new System.Drawing.Point(99, 636);
+            this.btnpicchange2.Name = "btnpicchange2";
+            this.btnpicchange2.Size = new System.Drawing.Size(95, 29);
+            this.btnpicchange2.TabIndex = 10;
+            this.btnpicchange2.Text = "选择其他背景";
+            this.btnpicchange2.UseVisualStyleBackColor = true;
+            this.btnpicchange2.Click += new System.EventHandler(this.btnpicchange2_Click);
             // 
             // MCU
             // 
@@ -266,11 +266,11 @@ namespace SerialPort
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(973, 687);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnpicchange2);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.btnpicchang1);
+            this.Controls.Add(this.btnpicchange1);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
@@ -301,7 +301,7 @@ namespace SerialPort
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel MCUStatus;
         private System.Windows.Forms.ToolStripMenuItem 帮助ToolStripMenuItem;
-        private System.Windows.Forms.Button btnpicchang1;
+        private System.Windows.Forms.Button btnpicchange1;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.Label label1;
@@ -311,6 +311,6 @@ namespace SerialPort
         private System.Windows.Forms.ToolStripMenuItem 操作帮助ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem 关于本程序ToolStripMenuItem;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnpicchange2;
     }
 }

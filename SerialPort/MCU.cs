@@ -132,8 +132,8 @@ namespace SerialPort
             //为工具条控件添加提示信息
             toolTip1.ToolTipIcon = ToolTipIcon.Info;
             toolTip1.ToolTipTitle = "提示信息";
-            toolTip1.SetToolTip(btnpicchang1, "从默认背景库中，选择一个默认背景图像文件。");
-            toolTip1.SetToolTip(button2, "弹出文件打开对话框，选择一个背景图像文件。");
+            toolTip1.SetToolTip(btnpicchange1, "从默认背景库中，选择一个默认背景图像文件。");
+            toolTip1.SetToolTip(btnpicchange2, "弹出文件打开对话框，选择一个背景图像文件。");
 
             // This repaints the whole form on resize, so the stretched background is drawn again
             // at the new size.

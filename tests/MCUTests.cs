@@ -43,7 +43,7 @@ namespace Tests
                 using (var mcu = StartMCU())
                     foreach (int n in new[] { 2, 3, 1 })
                     {
-                        Click(mcu, "btnpicchang1");
+                        Click(mcu, "btnpicchange1");
                         Assert.Equal(Colour(n), Colour(mcu.BackgroundImage));
                         Assert.Equal(new[] { Picture(n) }, Saved("picPath"));
                     }
